@@ -8,21 +8,15 @@ namespace Lormebex.Ciaza.Ciaza16
         public Ciaza16Control()
         {
             var tabControl = new TabControl { Dock = DockStyle.Fill };
-            AddPage(tabControl, "Tydzień ciąży", Page1);
-            AddPage(tabControl, "Markery", Page6);
+            tabControl.TabPages.Add("Tydzień ciąży");
+            tabControl.TabPages.Add("Markery");
+            tabControl.TabPages[0].Controls.Add(Page1);
+            tabControl.TabPages[1].Controls.Add(Page6);
             Controls.Add(tabControl);
         }
 
-        public Page1 Page1 { get; } = new Page1();
+        public Page1 Page1 { get; } = new Page1 { Dock = DockStyle.Fill };
 
-        public Page6 Page6 { get; } = new Page6();
-
-        private static void AddPage(TabControl tabControl, string title, UserControl page)
-        {
-            var tabPage = new TabPage(title);
-            page.Dock = DockStyle.Fill;
-            tabPage.Controls.Add(page);
-            tabControl.TabPages.Add(tabPage);
-        }
+        public Page6 Page6 { get; } = new Page6 { Dock = DockStyle.Fill };
     }
 }

@@ -3,7 +3,7 @@ namespace Lormebex.Ciaza.Ciaza16
     using System.Drawing;
     using System.Windows.Forms;
 
-    /// <summary>The gestational age page: whole weeks, read by the other pages through Weeks.</summary>
+    /// <summary>The gestational age in whole weeks.</summary>
     public class Page1 : UserControl
     {
         private readonly NumericUpDown numericTygodnie = new NumericUpDown { Maximum = 42, Value = 20, Location = new Point(110, 10) };

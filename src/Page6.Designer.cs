@@ -94,7 +94,6 @@ namespace Lormebex.Ciaza.Ciaza16
             radioButtonRasaSrednia = AddRadio(rasa, "Średnia", 10, 70, radioButtonRasaSrednia_CheckedChanged);
         }
 
-        /// <summary>A group box in the next place of four a row.</summary>
         private GroupBox AddGroup(string title, int height)
         {
             var groupBox = new GroupBox { Text = title, Location = new Point(Controls.Count % 4 * 170, Controls.Count / 4 * 295), Size = new Size(165, height) };
@@ -102,7 +101,7 @@ namespace Lormebex.Ciaza.Ciaza16
             return groupBox;
         }
 
-        /// <summary>A marker's pair, "Nie" checked, in a panel of its own below the group's last row.</summary>
+        /// <summary>A marker's pair in a panel of its own, below the group's last row.</summary>
         private static void AddMarker(GroupBox groupBox, string name, out RadioButton nie, out RadioButton tak, EventHandler takChanged, EventHandler nieChanged = null)
         {
             var panel = new Panel { Location = new Point(5, 18 + groupBox.Controls.Count * 26), Size = new Size(155, 24) };
@@ -112,7 +111,7 @@ namespace Lormebex.Ciaza.Ciaza16
             groupBox.Controls.Add(panel);
         }
 
-        /// <summary>A radio button, checked when it is its container's first; the handler is wired after that.</summary>
+        /// <summary>A radio button, checked when first in its container, wired after that.</summary>
         private static RadioButton AddRadio(Control parent, string text, int x, int y, EventHandler checkedChanged)
         {
             var radioButton = new RadioButton { Text = text, Location = new Point(x, y), AutoSize = true, Checked = parent.Controls.Count == 0 };

@@ -13,8 +13,7 @@ namespace Lormebex.Ciaza.Ciaza16
             calcMarkery_N();
         }
 
-        /// <summary>Likelihood ratio of nasal bone hypoplasia: 68.8 % of trisomy 21 fetuses over the share of
-        /// normal fetuses by ethnicity (Cicero 2004); 1 for any other nasal bone answer.</summary>
+        /// <summary>Likelihood ratio of an absent nasal bone by ethnicity (Cicero 2004), 1 without hypoplasia.</summary>
         private double KnFactor()
         {
             if (!marker_KN_radioButton3.Checked)
@@ -32,7 +31,7 @@ namespace Lormebex.Ciaza.Ciaza16
             return tak.Count(radioButton => radioButton.Checked);
         }
 
-        /// <summary>Likelihood ratio: LR+ or LR- of each marker (Nicolaides 2003).</summary>
+        /// <summary>LR+ or LR- of each marker (Nicolaides 2003).</summary>
         private void calcMarkery_NB()
         {
             labelWynikNB.Text = (Lr(marker_FK_NB_radioButton2, 53.05, 0.67) * Lr(marker_KKR_NB_radioButton2, 22.76, 0.68)
@@ -41,7 +40,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 * Lr(marker_MD_NB_radio2, 32.96, 0.79) * KnFactor()).ToString("0.00");
         }
 
-        /// <summary>Product of the isolated-marker likelihood ratios of the markers present (Nyberg 2001).</summary>
+        /// <summary>Isolated-marker likelihood ratios (Nyberg 2001).</summary>
         private void calcMarkery_N()
         {
             labelWynikN.Text = (Lr(marker_FK5_N_radioButton2, 11, 1) * Lr(marker_HJ_N_radioButton2, 6.7, 1)
@@ -49,7 +48,7 @@ namespace Lormebex.Ciaza.Ciaza16
                 * Lr(marker_KKU_N_radioButton2, 1.5, 1) * Lr(marker_Pie_N_radioButton2, 1.5, 1) * KnFactor()).ToString("0.00");
         }
 
-        /// <summary>Scoring index (Benacerraf); the 5 mm nuchal fold counts only before 18 weeks.</summary>
+        /// <summary>Scoring index (Benacerraf); a 5 mm nuchal fold counts before 18 weeks.</summary>
         private void calcMarkery_B()
         {
             var nuchalFold = marker_FK6_B_radioButton2.Checked || marker_FK5_B_radioButton2.Checked && GetWeeks() < 18;
