@@ -51,7 +51,7 @@ namespace Lormebex.Ciaza.Ciaza16
             {
                 isChangeCheck = false;
 
-                // The HJ answer is mirrored into four schemes: DeVore, B, N and NB.
+                // The HJ answer is mirrored from NB into three schemes: DeVore, B and N.
                 marker_HJ_DeVore_radioButton1.Checked = marker_HJ_B_radioButton1.Checked = marker_HJ_N_radioButton1.Checked = marker_HJ_NB_radioButton1.Checked;
                 marker_HJ_DeVore_radioButton2.Checked = marker_HJ_B_radioButton2.Checked = marker_HJ_N_radioButton2.Checked = marker_HJ_NB_radioButton2.Checked;
 
